@@ -103,7 +103,17 @@ namespace vbnet37_webio_client
         {
             run((form, webIO) =>
             {
-                connect(form, webIO);
+                // the status bar is the window's: socket threads must not write to it directly
+                Control.CheckForIllegalCrossThreadCalls = true;
+                try
+                {
+                    connect(form, webIO);
+                }
+                finally
+                {
+                    Control.CheckForIllegalCrossThreadCalls = false;
+                }
+
                 Assert.True(form.bt_disconnect.Enabled);
                 Assert.False(form.bt_connect.Enabled);
             });
@@ -216,10 +226,16 @@ namespace vbnet37_webio_client
         {
             run((form, webIO) =>
             {
+                webIO.Counters[0] = 5;
+                webIO.Counters[2] = 7;
                 webIO.Counters[11] = 70000;
                 connect(form, webIO);
+                // three answers come before the window takes any: each one is shown
+                form.bt_counter_read0.PerformClick();
+                form.bt_counter_read2.PerformClick();
                 form.bt_counter_clear11.PerformClick();
-                waitFor(() => form.ed_counter11.Text == "70000");
+                Assert.True(SpinWait.SpinUntil(() => webIO.Counters[11] == 0, TimeSpan.FromSeconds(20)));
+                waitFor(() => form.ed_counter0.Text == "5" && form.ed_counter2.Text == "7" && form.ed_counter11.Text == "70000");
                 form.bt_counter_read11.PerformClick();
                 waitFor(() => form.ed_counter11.Text == "0");
             });

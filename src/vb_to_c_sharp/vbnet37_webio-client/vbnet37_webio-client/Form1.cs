@@ -64,7 +64,7 @@ namespace vbnet37_webio_client
             try
             {
                 TCP_Client.EndConnect(ar);
-                sb_status.Text = "connected";
+                this.Invoke(new DelegateSub(() => sb_status.Text = "connected"));
                 this.Invoke(new DelegateSub(disconnectenable));
                 // callback_receive aufrufen, um auf eingehende Nachrichten zu warten
                 TCP_Client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, callback_receive, TCP_Client);
@@ -78,6 +78,7 @@ namespace vbnet37_webio_client
 
         private void callback_receive(IAsyncResult ar)
         {
+            var client = (Socket)ar.AsyncState;
             int receivedBytes = 0;
             // out-variable für die Anzahl der empfangenen Bytes
             try
@@ -85,15 +86,20 @@ namespace vbnet37_webio_client
                 if (TCP_Client != null)
                 {
                     // Falls Verbindung noch aktiv
-                    if (TCP_Client.Connected)
+                    if (client.Connected)
                     {
                         // empfangen Daten entgegennehmen
-                        receivedBytes = TCP_Client.EndReceive(ar);
-                        Array.Copy(receiveBuffer, lastReceive, 511);
+                        receivedBytes = client.EndReceive(ar);
+                        Array.Copy(receiveBuffer, lastReceive, 512);
                         Array.Clear(receiveBuffer, 0, 512);
-                        this.Invoke(new DelegateSub(evaluateResponse));
+                        // jede vollständig empfangene Struktur auswerten, die folgende dann nach vorn schieben
+                        for (int rest = receivedBytes, structLength; (structLength = lastReceive[6] | lastReceive[7] << 8) >= 8 && structLength <= rest; rest -= structLength)
+                        {
+                            this.Invoke(new DelegateSub(evaluateResponse));
+                            Array.Copy(lastReceive, structLength, lastReceive, 0, 512 - structLength);
+                        }
                         // Weiter auf eingehende Nachrichten warten
-                        TCP_Client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, callback_receive, TCP_Client);
+                        client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, callback_receive, client);
                     }
                 }
             }
@@ -118,12 +124,13 @@ namespace vbnet37_webio_client
                     if (TCP_Client.Connected)
                     {
                         TCP_Client.Shutdown(SocketShutdown.Both);
-                        TCP_Client.Close();
-                        TCP_Client = null;
                     }
+
+                    TCP_Client.Close();
+                    TCP_Client = null;
                 }
 
-                sb_status.Text = "no connection";
+                this.Invoke(new DelegateSub(() => sb_status.Text = "no connection"));
                 this.Invoke(new DelegateSub(connectenable));
             }
             catch (Exception ex)

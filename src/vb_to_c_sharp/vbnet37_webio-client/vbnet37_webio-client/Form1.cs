@@ -93,7 +93,7 @@ namespace vbnet37_webio_client
                         Array.Copy(receiveBuffer, lastReceive, 512);
                         Array.Clear(receiveBuffer, 0, 512);
                         // jede vollständig empfangene Struktur auswerten, die folgende dann nach vorn schieben
-                        for (int rest = receivedBytes, structLength; (structLength = lastReceive[6] | lastReceive[7] << 8) >= 8 && structLength <= rest; rest -= structLength)
+                        for (int rest = receivedBytes, structLength; (structLength = @struct.word(lastReceive, 6)) >= 8 && structLength <= rest; rest -= structLength)
                         {
                             this.Invoke(new DelegateSub(evaluateResponse));
                             Array.Copy(lastReceive, structLength, lastReceive, 0, 512 - structLength);

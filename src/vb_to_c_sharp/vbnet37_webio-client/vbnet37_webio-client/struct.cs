@@ -4,7 +4,7 @@ namespace vbnet37_webio_client
     // StructLength), then the fields; WORD = 16 bits, LONG = 32 bits, little-endian.
     public class @struct
     {
-        private static ushort word(byte[] data, int offset)
+        internal static ushort word(byte[] data, int offset)
         {
             return (ushort)(data[offset] | data[offset + 1] << 8);
         }

@@ -162,9 +162,9 @@ namespace vbnet37_webio_client
                 {
                     // neue Eingangs-Daten
                     var writeReg = new @struct.WriteRegister(lastReceive);
-                    for (int i = 0, loopTo = 11; i <= loopTo; i++)
+                    for (int i = 0; i <= 11; i++)
                     {
-                        if ((long)(writeReg.Value & (long)Math.Round(Math.Pow(2d, i))) == Math.Pow(2d, i))
+                        if ((writeReg.Value & (long)Math.Round(Math.Pow(2d, i))) == Math.Pow(2d, i))
                             ((CheckBox)Controls.Find("cb_input" + Conversions.ToString(i), true)[0]).Checked = true;
                         else
                             ((CheckBox)Controls.Find("cb_input" + Conversions.ToString(i), true)[0]).Checked = false;
@@ -174,17 +174,17 @@ namespace vbnet37_webio_client
                 {
                     // neue Ausgangs-Daten
                     var registerState = new @struct.registerState(lastReceive);
-                    for (int i = 0, loopTo1 = 11; i <= loopTo1; i++)
+                    for (int i = 0; i <= 11; i++)
                     {
-                        if ((long)(registerState.InputValue & (long)Math.Round(Math.Pow(2d, i))) == Math.Pow(2d, i))
+                        if ((registerState.InputValue & (long)Math.Round(Math.Pow(2d, i))) == Math.Pow(2d, i))
                             ((CheckBox)Controls.Find("cb_input" + Conversions.ToString(i), true)[0]).Checked = true;
                         else
                             ((CheckBox)Controls.Find("cb_input" + Conversions.ToString(i), true)[0]).Checked = false;
                     }
 
-                    for (int i = 0, loopTo2 = 11; i <= loopTo2; i++)
+                    for (int i = 0; i <= 11; i++)
                     {
-                        if ((long)(registerState.OutputValue & (long)Math.Round(Math.Pow(2d, i))) == Math.Pow(2d, i))
+                        if ((registerState.OutputValue & (long)Math.Round(Math.Pow(2d, i))) == Math.Pow(2d, i))
                             ((CheckBox)Controls.Find("cb_output" + Conversions.ToString(i), true)[0]).Checked = true;
                         else
                             ((CheckBox)Controls.Find("cb_output" + Conversions.ToString(i), true)[0]).Checked = false;
@@ -200,7 +200,7 @@ namespace vbnet37_webio_client
                 {
                     // alle Counterstände
                     var allCounterRes = new @struct.AllCounter(lastReceive);
-                    for (int i = 0, loopTo3 = 11; i <= loopTo3; i++)
+                    for (int i = 0; i <= 11; i++)
                         ((TextBox)Controls.Find("ed_counter" + Conversions.ToString(i), true)[0]).Text = Conversions.ToString(allCounterRes.CounterValues[i]);
                 }
             }

@@ -47,7 +47,7 @@ namespace vbnet37_webio_client
                     TCP_Client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
                     TCP_Client.BeginConnect(ep, callback_connect, TCP_Client);
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     closeConnection();
                     sb_status.Text = "Error while connecting!";
@@ -69,7 +69,7 @@ namespace vbnet37_webio_client
                 // callback_receive aufrufen, um auf eingehende Nachrichten zu warten
                 TCP_Client.BeginReceive(receiveBuffer, 0, 512, SocketFlags.None, callback_receive, TCP_Client);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 closeConnection();
                 sb_status.Text = "Error while connecting!";
@@ -103,7 +103,7 @@ namespace vbnet37_webio_client
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 sb_status.Text = "Error while receiving!";
             }
@@ -133,7 +133,7 @@ namespace vbnet37_webio_client
                 this.Invoke(new DelegateSub(() => sb_status.Text = "no connection"));
                 this.Invoke(new DelegateSub(connectenable));
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 sb_status.Text = "Error while disconnecting!";
             }
@@ -204,7 +204,7 @@ namespace vbnet37_webio_client
                         ((TextBox)Controls.Find("ed_counter" + Conversions.ToString(i), true)[0]).Text = Conversions.ToString(allCounterRes.CounterValues[i]);
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 sb_status.Text = "Error while receiving";
             }
